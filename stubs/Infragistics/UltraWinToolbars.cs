@@ -219,7 +219,8 @@ namespace Infragistics.Win.UltraWinToolbars
             area.SuspendLayout();
             area.Controls.Clear();
             List<UltraToolbar> toolbars = new List<UltraToolbar>(Toolbars);
-            toolbars.Sort((a, b) => a.DockedRow != b.DockedRow ? a.DockedRow - b.DockedRow : a.DockedColumn - b.DockedColumn);
+            // Docked strips stack from the last added, so the lowest row is added first.
+            toolbars.Sort((a, b) => a.DockedRow != b.DockedRow ? b.DockedRow - a.DockedRow : b.DockedColumn - a.DockedColumn);
             int height = 0;
             foreach (UltraToolbar toolbar in toolbars)
             {
@@ -228,11 +229,8 @@ namespace Infragistics.Win.UltraWinToolbars
                 ToolStrip strip = toolbar.Key == "MainMenu" ? new MenuStrip() : new ToolStrip();
                 strip.Name = toolbar.Key;
                 strip.GripStyle = ToolStripGripStyle.Hidden;
+                strip.Dock = DockStyle.Top;
                 AddItems(strip.Items, toolbar.Tools, strip is MenuStrip);
-                strip.Dock = DockStyle.None;
-                strip.Location = new Point(0, height);
-                strip.Width = area.Width;
-                strip.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
                 area.Controls.Add(strip);
                 height += strip.Height;
             }
