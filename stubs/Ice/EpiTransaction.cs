@@ -22,26 +22,18 @@ namespace Ice.Lib.Framework
         Ice.Bpm.Context.ContextDataSet BpmContext { get; set; }
     }
 
+    /// <summary>
+    /// What changed; a view refreshes its current row whatever it names.
+    /// </summary>
     public class EpiNotifyArgs : EventArgs
     {
         public EpiNotifyArgs(object sender, int row, int column)
         {
-            Sender = sender;
-            Row = row;
-            Column = column;
         }
 
         public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType notifyType)
         {
-            Sender = sender;
-            Row = row;
-            NotifyType = notifyType;
         }
-
-        public object Sender { get; }
-        public int Row { get; }
-        public int Column { get; }
-        public EpiTransaction.NotifyType NotifyType { get; }
     }
 
     public class EpiDataView
@@ -53,7 +45,7 @@ namespace Ice.Lib.Framework
 
         public DataView dataView { get; set; }
 
-        public string ViewName { get; internal set; }
+        internal string ViewName { get; set; }
 
         public int Row
         {
@@ -166,11 +158,11 @@ namespace Ice.Lib.Framework
 
         public UltraStatusPanel StatusPanel { get; set; }
 
-        public TransactionEvent CurrentEvent { get; private set; }
+        private TransactionEvent currentEvent;
 
         public void SetCurrentEvent(TransactionEvent transactionEvent)
         {
-            CurrentEvent = transactionEvent;
+            currentEvent = transactionEvent;
         }
 
         public virtual void TransactionLoad()

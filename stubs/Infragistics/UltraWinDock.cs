@@ -2,7 +2,6 @@
 // Infragistics.Win.UltraWinTabs): plain containers. The designer code already places the panels,
 // so a docked window simply fills its area with the panel it holds.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -46,17 +45,8 @@ namespace Infragistics.Win.UltraWinDock
         }
 
         public ChildPaneStyle ChildPaneStyle { get; set; }
-        public PaneRange<DockablePaneBase> Panes { get; } = new PaneRange<DockablePaneBase>();
+        public KeyedSubObjectsCollection<DockablePaneBase> Panes { get; } = new KeyedSubObjectsCollection<DockablePaneBase>();
         public Size UnfilledSize { get; set; }
-    }
-
-    public class PaneRange<T> : Collection<T>
-    {
-        public void AddRange(T[] items)
-        {
-            foreach (T item in items)
-                Add(item);
-        }
     }
 
     public class GroupSettings
@@ -83,7 +73,7 @@ namespace Infragistics.Win.UltraWinDock
 
         public GroupSettings DefaultGroupSettings { get; } = new GroupSettings();
         public PaneSettings DefaultPaneSettings { get; } = new PaneSettings();
-        public PaneRange<DockAreaPane> DockAreas { get; } = new PaneRange<DockAreaPane>();
+        public KeyedSubObjectsCollection<DockAreaPane> DockAreas { get; } = new KeyedSubObjectsCollection<DockAreaPane>();
         public bool UseDefaultContextMenus { get; set; }
         public Control HostControl { get; set; }
         public DockAreaLayoutStyle LayoutStyle { get; set; }

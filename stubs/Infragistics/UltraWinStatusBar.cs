@@ -1,7 +1,6 @@
 // Stand-in for the commercial UI control library's status bar (Infragistics.Win.UltraWinStatusBar):
 // a small working replacement on WinForms, a strip at the bottom showing its panels' text.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Shared;
@@ -47,32 +46,13 @@ namespace Infragistics.Win.UltraWinStatusBar
         }
     }
 
-    public class StatusPanelsCollection : Collection<UltraStatusPanel>
+    public class StatusPanelsCollection : KeyedSubObjectsCollection<UltraStatusPanel>
     {
         private readonly UltraStatusBar bar;
 
         internal StatusPanelsCollection(UltraStatusBar bar)
         {
             this.bar = bar;
-        }
-
-        public UltraStatusPanel this[string key]
-        {
-            get
-            {
-                foreach (UltraStatusPanel panel in this)
-                {
-                    if (panel.Key == key)
-                        return panel;
-                }
-                throw new ArgumentException("No status panel with the key " + key);
-            }
-        }
-
-        public void AddRange(UltraStatusPanel[] panels)
-        {
-            foreach (UltraStatusPanel panel in panels)
-                Add(panel);
         }
 
         protected override void InsertItem(int index, UltraStatusPanel item)

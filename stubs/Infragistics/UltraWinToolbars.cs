@@ -5,7 +5,6 @@
 // click raises ToolClick with the tool.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -82,33 +81,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
     }
 
-    public class ToolsCollection : Collection<ToolBase>
+    public class ToolsCollection : KeyedSubObjectsCollection<ToolBase>
     {
         internal event EventHandler Changed;
-
-        public ToolBase this[string key]
-        {
-            get
-            {
-                foreach (ToolBase tool in this)
-                {
-                    if (tool.Key == key)
-                        return tool;
-                }
-                return null;
-            }
-        }
-
-        public bool Exists(string key)
-        {
-            return this[key] != null;
-        }
-
-        public void AddRange(ToolBase[] tools)
-        {
-            foreach (ToolBase tool in tools)
-                Add(tool);
-        }
 
         protected override void InsertItem(int index, ToolBase item)
         {
@@ -140,28 +115,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolbarSettings Settings { get; } = new ToolbarSettings();
     }
 
-    public class UltraToolbarsCollection : Collection<UltraToolbar>
-    {
-        public UltraToolbar this[string key]
-        {
-            get
-            {
-                foreach (UltraToolbar toolbar in this)
-                {
-                    if (toolbar.Key == key)
-                        return toolbar;
-                }
-                return null;
-            }
-        }
-
-        public void AddRange(UltraToolbar[] toolbars)
-        {
-            foreach (UltraToolbar toolbar in toolbars)
-                Add(toolbar);
-        }
-    }
-
     public class ToolClickEventArgs : EventArgs
     {
         public ToolClickEventArgs(ToolBase tool)
@@ -191,7 +144,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public event ToolClickEventHandler ToolClick;
 
-        public UltraToolbarsCollection Toolbars { get; } = new UltraToolbarsCollection();
+        public KeyedSubObjectsCollection<UltraToolbar> Toolbars { get; } = new KeyedSubObjectsCollection<UltraToolbar>();
         public ToolsCollection Tools { get; } = new ToolsCollection();
         public int DesignerFlags { get; set; }
         public Control DockWithinContainer { get; set; }

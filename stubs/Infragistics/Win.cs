@@ -1,5 +1,6 @@
 // Stand-in for the commercial UI control library's base types (Infragistics.Shared,
 // Infragistics.Win, .Misc, .UltraWinEditors): a small working replacement on WinForms.
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -11,6 +12,31 @@ namespace Infragistics.Shared
     public class KeyedSubObjectBase
     {
         public string Key { get; set; }
+    }
+
+    /// <summary>
+    /// Sub-objects in order, found by key (null when none has it).
+    /// </summary>
+    public class KeyedSubObjectsCollection<T> : Collection<T> where T : KeyedSubObjectBase
+    {
+        public T this[string key]
+        {
+            get
+            {
+                foreach (T item in this)
+                {
+                    if (item.Key == key)
+                        return item;
+                }
+                return null;
+            }
+        }
+
+        public void AddRange(T[] items)
+        {
+            foreach (T item in items)
+                Add(item);
+        }
     }
 }
 
