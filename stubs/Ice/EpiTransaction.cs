@@ -158,11 +158,9 @@ namespace Ice.Lib.Framework
 
         public UltraStatusPanel StatusPanel { get; set; }
 
-        private TransactionEvent currentEvent;
-
+        // Nothing in this stand-in acts on the current event.
         public void SetCurrentEvent(TransactionEvent transactionEvent)
         {
-            currentEvent = transactionEvent;
         }
 
         public virtual void TransactionLoad()
