@@ -1,6 +1,7 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Erp.Adapters;
 using Erp.Proxy.Rpt;
 using Ice.BO;
 using Ice.UI.FormFunctions;
@@ -100,6 +101,12 @@ namespace AllocEdit.Tests
                 screen.Click("PrintTool");
                 Assert.Equal(tasks, SysAgent.Tasks.Count);
                 Assert.Equal("quarter close", Parameters(task)["TaskNote"]);
+
+                // A new adapter, with no parameter row yet, takes the task's parameters too.
+                AllocEditAdapter adapter = new AllocEditAdapter(screen.Trans);
+                adapter.BOConnect();
+                Assert.True(adapter.GetParamsFromAgent(SysAgent.AgentID, 3, task.TaskNum));
+                Assert.Equal("quarter close", adapter.ReportData.AllocEditParam.Rows[0]["TaskNote"]);
             }
         }
 

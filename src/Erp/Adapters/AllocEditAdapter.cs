@@ -116,9 +116,9 @@ namespace Erp.Adapters
             {
                 dataSet = this.reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
 
-                // The fetched parameters replace the current data only when the parameter table
-                // already has rows; with an empty table the result is discarded.
-                if (this.reportData.AllocEditParam.Count > 0)
+                // The fetched parameters replace the current data only when the service returned
+                // a parameter row.
+                if (dataSet.AllocEditParam.Count > 0)
                 {
                     this.reportData.Clear();
                     this.reportData.Merge(dataSet, false, MissingSchemaAction.Ignore);

@@ -789,8 +789,9 @@ namespace Erp.UI.Rpt.AllocEdit
             {
                     trans.Delete();
             }
-            catch 
+            catch (Exception ex)
             {
+                Ice.Lib.Framework.ExceptionBox.Show(ex);
             }
         }
 
@@ -821,8 +822,8 @@ namespace Erp.UI.Rpt.AllocEdit
                     {
                         System.Data.DataRowView parmsRow = trans.ReportParmsView.dataView[trans.ReportParmsView.Row];
                         parmsRow.BeginEdit();
-                        // Same key-to-column copy as on load; a bad key throws, and the empty
-                        // catch below swallows it along with any earlier failure.
+                        // Same key-to-column copy as on load; a bad key throws, and the catch
+                        // below shows it along with any earlier failure.
                         foreach (string key2 in userParms.Keys)
                         {
                             parmsRow[key2] = userParms[key2];
@@ -832,8 +833,9 @@ namespace Erp.UI.Rpt.AllocEdit
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Ice.Lib.Framework.ExceptionBox.Show(ex);
             }
         }
 
