@@ -102,9 +102,9 @@ namespace Ice.Lib.Framework
             ShowParams();
         }
 
-        public void GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public void GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            adapterGetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            adapterGetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
             ShowParams();
         }
 
@@ -150,8 +150,8 @@ namespace Ice.Lib.Framework
 
         protected abstract string adapterGetTokenList(string tokenDataType);
         protected abstract bool adapterRunDirect();
-        protected abstract void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum);
-        protected abstract void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum);
+        protected abstract void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum);
+        protected abstract void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum);
         protected abstract void adapterClearDataSets();
         protected abstract string adapterGetRptArchiveList();
         protected abstract bool adapterGetDefaults();

@@ -108,13 +108,13 @@ namespace Erp.Adapters
             return result;
         }
 
-        public bool GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             AllocEditDataSet dataSet;
             bool result = true;
             try
             {
-                dataSet = this.reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+                dataSet = this.reportBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
 
                 // The fetched parameters replace the current data only when the service returned
                 // a parameter row.
@@ -161,14 +161,14 @@ namespace Erp.Adapters
             return result;
         }
 
-        public bool SubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             bool result = true;
             try
             {
                 // Passes the same program identifier as SaveProcessTask, so both calls refer to
                 // one report program.
-                this.reportBO.SubmitToAgent(reportData, agentID, angetSchedNum, agentTaskNum, "Erp.UIRpt.AllocEdit");
+                this.reportBO.SubmitToAgent(reportData, agentID, agentSchedNum, agentTaskNum, "Erp.UIRpt.AllocEdit");
             }
             catch
             {

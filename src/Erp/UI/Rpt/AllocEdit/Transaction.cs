@@ -124,16 +124,16 @@ namespace Erp.UI.Rpt.AllocEdit
         }
 
         protected override void adapterSubmitToAgent(string agentID,
-            Int64 angetSchedNum, Int32 agentTaskNum)
+            Int64 agentSchedNum, Int32 agentTaskNum)
         {
             this.preSubmit();
-            this.adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+            this.adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
         }
 
         protected override void adapterGetParamsFromAgent(string agentID,
-            Int64 angetSchedNum, Int32 agentTaskNum)
+            Int64 agentSchedNum, Int32 agentTaskNum)
         {
-            this.adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            this.adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
             // Parameters are reloaded only when the agent returned a row. An empty view leaves the
             // screen as it was.
             if (ReportParmsView.dataView.Count > 0)
