@@ -140,7 +140,7 @@ namespace Erp.UI.Rpt.AllocEdit
             Infragistics.Win.UltraWinStatusBar.UltraStatusPanel statusPanel4 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
             Infragistics.Win.UltraWinToolbars.UltraToolbar ultraToolbar1 = new Infragistics.Win.UltraWinToolbars.UltraToolbar("MainMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool FileMenuTool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FileMenu");
-            Infragistics.Win.UltraWinToolbars.PopupMenuTool Edit1MenuTool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("EditMenu");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool EditMenuTool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("EditMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool ViewMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ViewMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool FavoritesMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FavoritesMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool ToolsMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ToolsMenu");
@@ -207,7 +207,7 @@ namespace Erp.UI.Rpt.AllocEdit
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool32 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrimarySearchTool");
             Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinToolbars.ButtonTool ResetLayoutsTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ResetLayoutsTool");
-            Infragistics.Win.UltraWinToolbars.PopupMenuTool QuickActionsCategories = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("NewMenuTool");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool NewMenuTool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("NewMenuTool");
             Infragistics.Win.UltraWinToolbars.ControlContainerTool Navigation = new Infragistics.Win.UltraWinToolbars.ControlContainerTool("NavigationTool");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool13 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ViewMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool14 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FavoritesMenu");
@@ -285,8 +285,8 @@ namespace Erp.UI.Rpt.AllocEdit
             ultraToolbar1.DockedRow = 0;
             resources.ApplyResources(FileMenuTool.SharedProps, "popupMenuTool1.SharedProps");
             FileMenuTool.ForceApplyResources = "SharedProps";
-            resources.ApplyResources(Edit1MenuTool.SharedProps, "popupMenuTool2.SharedProps");
-            Edit1MenuTool.ForceApplyResources = "SharedProps";
+            resources.ApplyResources(EditMenuTool.SharedProps, "popupMenuTool2.SharedProps");
+            EditMenuTool.ForceApplyResources = "SharedProps";
             resources.ApplyResources(ViewMenu.SharedProps, "popupMenuTool3.SharedProps");
             ViewMenu.ForceApplyResources = "SharedProps";
             resources.ApplyResources(FavoritesMenu.SharedProps, "popupMenuTool4.SharedProps");
@@ -299,7 +299,7 @@ namespace Erp.UI.Rpt.AllocEdit
             popupMenuTool7.ForceApplyResources = "SharedProps";
             ultraToolbar1.NonInheritedTools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             FileMenuTool,
-            Edit1MenuTool,
+            EditMenuTool,
             ViewMenu,
             FavoritesMenu,
             ToolsMenu,
@@ -515,7 +515,7 @@ namespace Erp.UI.Rpt.AllocEdit
             buttonTool32.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyAlways;
             resources.ApplyResources(ResetLayoutsTool1.SharedPropsInternal, "buttonTool40.SharedPropsInternal");
             ResetLayoutsTool1.ForceApplyResources = "SharedPropsInternal";
-            QuickActionsCategories.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Segmented;
+            NewMenuTool.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Segmented;
             resources.ApplyResources(Navigation.SharedPropsInternal, "controlContainerTool1.SharedPropsInternal");
             Navigation.ForceApplyResources = "SharedPropsInternal";
             popupMenuTool13.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.None;
