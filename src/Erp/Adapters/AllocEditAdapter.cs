@@ -27,7 +27,7 @@ namespace Erp.Adapters
             this.isConnected = false;
             // Applies class attributes for the AllocEdit report to the new dataset, using the
             // session of the launching object.
-            Ice.Lib.ClassAttribute.ClassAttributeHandler.GetAttributes((DataSet)this.reportData, "AllocEdit", "Erp.Rpt", Ice.Lib.Framework.FormFunctions.getILaunchSession(Sender));
+            Ice.Lib.ClassAttribute.ClassAttributeHandler.GetAttributes(this.reportData, "AllocEdit", "Erp.Rpt", Ice.Lib.Framework.FormFunctions.getILaunchSession(Sender));
         }
 
         public AllocEditDataSet ReportData
@@ -301,7 +301,7 @@ namespace Erp.Adapters
         /// </summary>
         public DataSet ReportDataSet
         {
-            get { return (DataSet)this.reportData; }
+            get { return this.reportData; }
         }
 
     }//Class

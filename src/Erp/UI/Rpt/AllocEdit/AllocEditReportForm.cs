@@ -560,7 +560,7 @@ namespace Erp.UI.Rpt.AllocEdit
             OptionsTool1,
             buttonTool32,
             ResetLayoutsTool1,
-            QuickActionsCategories,
+            NewMenuTool,
             Navigation,
             popupMenuTool13,
             popupMenuTool14,
@@ -748,9 +748,8 @@ namespace Erp.UI.Rpt.AllocEdit
             // Cancels the grid's own insert so the transaction creates the new record instead; a
             // grid with no EpiBinding adds nothing.
             e.Cancel = true;
-            String ctlsName = "";
             trans.SetCurrentEvent(Ice.Lib.Framework.TransactionEvent.beforeRowInsert);
-            ctlsName = ((Ice.Lib.Framework.EpiUltraGrid)sender).EpiBinding;
+            String ctlsName = ((Ice.Lib.Framework.EpiUltraGrid)sender).EpiBinding;
             if (ctlsName.Length > 0)
                 trans.GetNewRecord(ctlsName);
         }

@@ -191,9 +191,8 @@ namespace Erp.UI.Rpt.AllocEdit
         /// <returns></returns>
         protected override bool adapterGetDefaults()
         {
-            bool hasDefaults = false;
             // get saved parameters
-            hasDefaults = this.adapter.GetDefaults();
+            bool hasDefaults = this.adapter.GetDefaults();
             // Parameters are reloaded whenever a row exists, even when GetDefaults returned false.
             if (ReportParmsView.dataView.Count > 0)
             {
@@ -234,15 +233,11 @@ namespace Erp.UI.Rpt.AllocEdit
 
         protected override bool adapterGetNewParameters()
         {
-            bool retVal = true;	//return value received back from the method.
-
             // clear all filter parameters
             this.clearFilters();
 
             // get all new parameters from server
-            retVal = this.adapter.GetNewParameters();
-
-            return retVal;
+            return this.adapter.GetNewParameters();
         }
         #endregion // Toolbar Events
 
